@@ -8,7 +8,7 @@ namespace BRATEREX.Library.B2B.RVMDCR
 {
 	public sealed class RVMDCRClient
 	{
-		private const string APIBaseUrl = "https://www.dataovozidlech.cz/api/Vozidlo/";
+		private static string APIBaseUrl => Environment.GetEnvironmentVariable("RVMDCR_API_URL") ?? "https://www.dataovozidlech.cz/api/Vozidlo/";
 
 		/// <summary>
 		/// One serializer instance is shared by both the sync and async calls.

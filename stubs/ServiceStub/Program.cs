@@ -1,0 +1,97 @@
+// Stand-in for the outside services that the library calls (the vehicle registry's web API),
+// for tries and tests on this machine; it is not the real service.
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Text.Json;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace ServiceStub
+{
+	public static class Program
+	{
+		public static void Main(string[] args)
+		{
+			int httpPort = args.Length > 0 ? int.Parse(args[0]) : 5080;
+			using StubServer server = new StubServer(httpPort);
+			Console.WriteLine($"Service stand-in listening on http://127.0.0.1:{httpPort}/");
+			Thread.Sleep(Timeout.Infinite);
+		}
+	}
+
+	/// <summary>
+	/// Answers the vehicle registry's GET /api/Vozidlo/GetVehicleInfo from vehicles.json.
+	/// </summary>
+	public sealed class StubServer : IDisposable
+	{
+		private static readonly (string Param, string Item)[] VehicleKeys = { ("vin", "VIN"), ("tp", "CisloTp"), ("orv", "CisloOrv") };
+
+		private readonly HttpListener listener = new HttpListener();
+
+		private readonly JsonElement vehicles = Load("vehicles.json");
+
+		public StubServer(int httpPort)
+		{
+			listener.Prefixes.Add($"http://127.0.0.1:{httpPort}/");
+			listener.Start();
+			Task.Run(Serve);
+		}
+
+		private static JsonElement Load(string file)
+		{
+			return JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, file))).RootElement;
+		}
+
+		private async Task Serve()
+		{
+			while (listener.IsListening)
+			{
+				HttpListenerContext context;
+				try
+				{
+					context = await listener.GetContextAsync();
+				}
+				catch (Exception) when (!listener.IsListening)
+				{
+					return;
+				}
+				(int status, string contentType, string body) = context.Request.Url.AbsolutePath switch
+				{
+					"/api/Vozidlo/GetVehicleInfo" => GetVehicleInfo(context.Request),
+					_ => (404, "text/plain", "Not found")
+				};
+				byte[] bytes = Encoding.UTF8.GetBytes(body);
+				context.Response.StatusCode = status;
+				context.Response.ContentType = contentType + "; charset=utf-8";
+				context.Response.OutputStream.Write(bytes);
+				context.Response.Close();
+			}
+		}
+
+		private (int, string, string) GetVehicleInfo(HttpListenerRequest request)
+		{
+			(string Param, string Item) key = VehicleKeys.FirstOrDefault(k => !string.IsNullOrEmpty(request.QueryString[k.Param]));
+			if (key.Param == null)
+			{
+				return (400, "text/plain", "No vin, tp or orv given");
+			}
+			string wanted = request.QueryString[key.Param];
+			foreach (JsonElement vehicle in vehicles.EnumerateArray())
+			{
+				if (vehicle.EnumerateArray().Any(i => i.GetProperty("name").GetString() == key.Item && i.GetProperty("value").ToString() == wanted))
+				{
+					return (200, "application/json", vehicle.GetRawText());
+				}
+			}
+			return (404, "text/plain", "No vehicle found");
+		}
+
+		public void Dispose()
+		{
+			listener.Close();
+		}
+	}
+}
