@@ -1,5 +1,5 @@
-// Stand-in for the outside services that the library calls (the vehicle registry's web API),
-// for tries and tests on this machine; it is not the real service.
+// Stand-in for the outside services that the library calls (the vehicle registry's web API and
+// the VAT check service), for tries and tests on this machine; not the real services.
 using System;
 using System.IO;
 using System.Linq;
@@ -8,6 +8,7 @@ using System.Text;
 using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Xml.Linq;
 
 namespace ServiceStub
 {
@@ -23,7 +24,8 @@ namespace ServiceStub
 	}
 
 	/// <summary>
-	/// Answers the vehicle registry's GET /api/Vozidlo/GetVehicleInfo from vehicles.json.
+	/// Answers the vehicle registry's GET /api/Vozidlo/GetVehicleInfo from vehicles.json and the VAT
+	/// service's GET /api/CheckVatReg from vatsubjects.json.
 	/// </summary>
 	public sealed class StubServer : IDisposable
 	{
@@ -32,6 +34,8 @@ namespace ServiceStub
 		private readonly HttpListener listener = new HttpListener();
 
 		private readonly JsonElement vehicles = Load("vehicles.json");
+
+		private readonly JsonElement vatSubjects = Load("vatsubjects.json");
 
 		public StubServer(int httpPort)
 		{
@@ -61,6 +65,7 @@ namespace ServiceStub
 				(int status, string contentType, string body) = context.Request.Url.AbsolutePath switch
 				{
 					"/api/Vozidlo/GetVehicleInfo" => GetVehicleInfo(context.Request),
+					"/api/CheckVatReg" => CheckVatReg(context.Request),
 					_ => (404, "text/plain", "Not found")
 				};
 				byte[] bytes = Encoding.UTF8.GetBytes(body);
@@ -87,6 +92,22 @@ namespace ServiceStub
 				}
 			}
 			return (404, "text/plain", "No vehicle found");
+		}
+
+		private (int, string, string) CheckVatReg(HttpListenerRequest request)
+		{
+			string numTax = request.QueryString["numTax"];
+			string countryCode = request.QueryString["countryCode"];
+			JsonElement? subject = vatSubjects.EnumerateArray()
+				.Where(s => s.GetProperty("countryCode").GetString() == (countryCode ?? "CZ") && s.GetProperty("numTax").GetString() == numTax)
+				.Select(s => (JsonElement?)s).FirstOrDefault();
+			XElement result = new XElement("Result", subject.HasValue ? "VALID" : "INVALID");
+			XElement xml = countryCode == null
+				? new XElement("ContactVATARESCheck", result)
+				: new XElement("ContactVATCheck", result,
+					new XElement("Name", subject?.GetProperty("name").GetString() ?? string.Empty),
+					new XElement("Address", subject?.GetProperty("address").GetString() ?? string.Empty));
+			return (200, "application/xml", xml.ToString());
 		}
 
 		public void Dispose()

@@ -55,7 +55,7 @@ namespace BRATEREX.Library.B2B.VATNum
 		{
 			// CZ sends no countryCode parameter, so the service falls back to its own default.
 			string countryCodeParam = countryCode != "CZ" ? "&countryCode=" + Uri.EscapeDataString(countryCode) : string.Empty;
-			return "http://vatcheck.example/api/CheckVatReg?numTax=" + Uri.EscapeDataString(numVAT) + countryCodeParam;
+			return (Environment.GetEnvironmentVariable("VATNUM_API_URL") ?? "http://vatcheck.example/api/CheckVatReg") + "?numTax=" + Uri.EscapeDataString(numVAT) + countryCodeParam;
 		}
 	}
 }
