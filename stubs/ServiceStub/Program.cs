@@ -1,12 +1,13 @@
-// Stand-in for the outside services that the library calls (the vehicle registry's web API and
-// the VAT check service), for tries and tests on this machine; not the real services.
+// Stand-in for the outside services that the library calls (the vehicle registry's web API, the
+// VAT check service and a network printer), for tries and tests on this machine; not the real
+// services.
 using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Sockets;
 using System.Text;
 using System.Text.Json;
-using System.Threading;
 using System.Threading.Tasks;
 using System.Xml.Linq;
 
@@ -17,9 +18,18 @@ namespace ServiceStub
 		public static void Main(string[] args)
 		{
 			int httpPort = args.Length > 0 ? int.Parse(args[0]) : 5080;
+			int printerPort = args.Length > 1 ? int.Parse(args[1]) : 9100;
 			using StubServer server = new StubServer(httpPort);
-			Console.WriteLine($"Service stand-in listening on http://127.0.0.1:{httpPort}/");
-			Thread.Sleep(Timeout.Infinite);
+			TcpListener printer = new TcpListener(IPAddress.Loopback, printerPort);
+			printer.Start();
+			Console.WriteLine($"Service stand-in listening on http://127.0.0.1:{httpPort}/, printer on 127.0.0.1:{printerPort}");
+			while (true)
+			{
+				// The printer writes the text of each connection, read to its end, to standard output.
+				using TcpClient client = printer.AcceptTcpClient();
+				using StreamReader reader = new StreamReader(client.GetStream(), Encoding.UTF8);
+				Console.WriteLine(reader.ReadToEnd());
+			}
 		}
 	}
 
