@@ -40,12 +40,7 @@ namespace BRATEREX.Library.Tests
 		[Fact]
 		public void SendToPrintThrowsWhenNothingListens()
 		{
-			TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-			listener.Start();
-			int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-			listener.Stop();
-
-			Assert.ThrowsAny<SocketException>(() => new TcpPrint("127.0.0.1", port).SendToPrint("x"));
+			Assert.ThrowsAny<SocketException>(() => new TcpPrint("127.0.0.1", StubFixture.FreePort()).SendToPrint("x"));
 		}
 	}
 }
