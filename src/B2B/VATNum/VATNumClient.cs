@@ -19,34 +19,33 @@ namespace BRATEREX.Library.B2B.VATNum
 		{
 			using (WebClient webClient = new WebClient())
 			{
-				string result = await webClient.DownloadStringTaskAsync(GetUrl(numVAT, countryCode));
-				return GetResult(result);
+				return GetResult(await webClient.DownloadStringTaskAsync(GetUrl(numVAT, countryCode)));
 			}
 		}
 
-		private VATNumResult GetResult(string s)
+		private VATNumResult GetResult(string response)
 		{
-			XDocument xml = XDocument.Parse(s);
+			XDocument xml = XDocument.Parse(response);
 			// The response root is either ContactVATARESCheck or ContactVATCheck; only the second
 			// carries Name and Address.
-			XElement arezResult = xml.Element("ContactVATARESCheck");
-			XElement carfaxResult = xml.Element("ContactVATCheck");
+			XElement aresResult = xml.Element("ContactVATARESCheck");
+			XElement vatCheckResult = xml.Element("ContactVATCheck");
 
 			// Any other root leaves both null, so the next block throws NullReferenceException.
-			if (arezResult == null)
+			if (aresResult == null)
 			{
 				return new VATNumResult
 				{
-					Result = carfaxResult.Element("Result").Value,
-					Name = carfaxResult.Element("Name").Value,
-					Address = carfaxResult.Element("Address").Value
+					Result = vatCheckResult.Element("Result").Value,
+					Name = vatCheckResult.Element("Name").Value,
+					Address = vatCheckResult.Element("Address").Value
 				};
 			}
 			else
 			{
 				return new VATNumResult
 				{
-					Result = arezResult.Element("Result").Value
+					Result = aresResult.Element("Result").Value
 				};
 			}
 		}
