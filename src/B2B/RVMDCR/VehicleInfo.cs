@@ -35,7 +35,7 @@ namespace BRATEREX.Library.B2B.RVMDCR
 		/// <summary>
 		/// Dates arrive as text like 31.12.2020 and are parsed exactly with the invariant culture.
 		/// </summary>
-		public DateTime DateRegistration => GetValue<DateTime>("DatumPrvniRegistrace", "dd.MM.yyyy");
+		public DateTime DateRegistration => GetValue<DateTime>("DatumPrvniRegistrace", DateTimeFormat);
 
 		public string EngineType => GetValue<string>("MotorTyp");
 
@@ -49,23 +49,23 @@ namespace BRATEREX.Library.B2B.RVMDCR
 			{
 				// A missing field yields string.Empty from GetEmpty, never null, so these null
 				// checks do not fire for absent items.
-				string value = GetValue<string>("ObchodniOznaceni");
-				if (value == null)
+				string tradeName = GetValue<string>("ObchodniOznaceni");
+				if (tradeName == null)
 				{
 					return string.Empty;
 				}
-				string value2 = GetValue<string>("Typ");
-				if (value2 == null)
+				string typeName = GetValue<string>("Typ");
+				if (typeName == null)
 				{
 					return string.Empty;
 				}
 				// With Typ present the result looks like "Octavia (1Z)"; an empty Typ gives the
 				// trade name alone.
-				if (!string.IsNullOrEmpty(value2))
+				if (!string.IsNullOrEmpty(typeName))
 				{
-					return value + " (" + value2 + ")";
+					return tradeName + " (" + typeName + ")";
 				}
-				return value;
+				return tradeName;
 			}
 		}
 
@@ -89,7 +89,7 @@ namespace BRATEREX.Library.B2B.RVMDCR
 
 		public string FuelType => GetValue<string>("Palivo");
 
-		public DateTime STKDate => GetValue<DateTime>("PravidelnaTechnickaProhlidkaDo", "dd.MM.yyyy");
+		public DateTime STKDate => GetValue<DateTime>("PravidelnaTechnickaProhlidkaDo", DateTimeFormat);
 
 		private T GetValue<T>(string name, string format = null)
 		{
