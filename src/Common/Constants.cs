@@ -22,6 +22,6 @@ namespace BRATEREX.Library.Common
 		/// <summary>
 		/// 99999999999 has eleven digits.
 		/// </summary>
-		public static readonly decimal DecimalMaxValue = new decimal(99999999999L);
+		public static readonly decimal DecimalMaxValue = 99999999999m;
 	}
 }
